@@ -2,7 +2,6 @@ using System;
 using Plugin.Extension.LogEventSinks;
 using Serilog;
 using Serilog.Configuration;
-using Serilog.Events;
 
 namespace Plugin.Extension
 {
